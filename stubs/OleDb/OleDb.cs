@@ -1,0 +1,63 @@
+// Stand-in for the Microsoft Access engine (ACE OLEDB), which these machines lack: the few
+// System.Data.OleDb members that mdpSecur calls, doing the database's work through SQLite
+// (Mono.Data.Sqlite). The file named by the connection string's Data Source must exist.
+using System.Text.RegularExpressions;
+using Mono.Data.Sqlite;
+
+namespace System.Data.OleDb
+{
+    public class OleDbConnection
+    {
+        internal readonly SqliteConnection sqlite;
+
+        public OleDbConnection(string connectionString)
+        {
+            string fichier = Regex.Match(connectionString, "Data Source=([^;]*)").Groups[1].Value.Replace('\\', '/');
+            sqlite = new SqliteConnection("Data Source=" + fichier + ";FailIfMissing=True;Journal Mode=WAL");
+        }
+
+        public void Open() { sqlite.Open(); }
+
+        public void Close() { sqlite.Close(); }
+    }
+
+    public class OleDbCommand
+    {
+        readonly SqliteCommand commande;
+
+        public OleDbCommand(string cmdText, OleDbConnection connection)
+        {
+            commande = new SqliteCommand(cmdText, connection.sqlite);
+            Parameters = new OleDbParameterCollection(commande);
+        }
+
+        public OleDbParameterCollection Parameters { get; }
+
+        public OleDbDataReader ExecuteReader() { return new OleDbDataReader(commande.ExecuteReader()); }
+
+        public int ExecuteNonQuery() { return commande.ExecuteNonQuery(); }
+    }
+
+    public class OleDbParameterCollection
+    {
+        readonly SqliteCommand commande;
+
+        internal OleDbParameterCollection(SqliteCommand commande) { this.commande = commande; }
+
+        public void AddWithValue(string parameterName, object value)
+        {
+            commande.Parameters.AddWithValue(parameterName, value);
+        }
+    }
+
+    public class OleDbDataReader
+    {
+        readonly SqliteDataReader lecteur;
+
+        internal OleDbDataReader(SqliteDataReader lecteur) { this.lecteur = lecteur; }
+
+        public bool Read() { return lecteur.Read(); }
+
+        public object GetValue(int ordinal) { return lecteur.GetValue(ordinal); }
+    }
+}

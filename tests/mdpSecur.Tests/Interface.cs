@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Mono.Data.Sqlite;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace mdpSecur.Tests
+{
+    // Ce qu'un utilisateur fait des fenêtres : taper, cliquer, lire ; et la base faite du schéma, dans le HOME des tests.
+    static class Interface
+    {
+        public static readonly string Base = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "mdpSecur", "mdpSecur.accdb");
+
+        public static void NouvelleBase()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+            Directory.CreateDirectory(Path.GetDirectoryName(Base));
+            foreach (string f in new[] { Base, Base + "-wal", Base + "-shm" }) File.Delete(f);
+            SqliteConnection.CreateFile(Base);
+            Sql(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "mdpSecur.sql")));
+        }
+
+        public static List<object[]> Sql(string sql)
+        {
+            var lignes = new List<object[]>();
+            using (var c = new SqliteConnection("Data Source=" + Base + ";Journal Mode=WAL"))
+            {
+                c.Open();
+                using (var lecteur = new SqliteCommand(sql, c).ExecuteReader())
+                    while (lecteur.Read())
+                    {
+                        var ligne = new object[lecteur.FieldCount];
+                        lecteur.GetValues(ligne);
+                        lignes.Add(ligne);
+                    }
+            }
+            return lignes;
+        }
+
+        public static fm_accueil Demarrer()
+        {
+            var accueil = new fm_accueil();
+            accueil.Show();
+            Application.DoEvents();
+            return accueil;
+        }
+
+        public static T Trouver<T>(Form f, string nom) where T : Control
+        {
+            return (T)f.Controls.Find(nom, true).Single();
+        }
+
+        public static void Taper(Form f, string nom, string texte) { Trouver<TextBox>(f, nom).Text = texte; }
+
+        public static string Lire(Form f, string nom) { return Trouver<Control>(f, nom).Text; }
+
+        public static void Cliquer(Form f, string nom)
+        {
+            Trouver<Button>(f, nom).PerformClick();
+            Application.DoEvents();
+        }
+
+        public static bool Affiche(Form f, string nom) { return Trouver<Control>(f, nom).Visible; }
+
+        public static void Menu(Form f, string nom)
+        {
+            var menu = f.Controls.OfType<MenuStrip>().Single();
+            Chercher(menu.Items, nom).PerformClick();
+            Application.DoEvents();
+        }
+
+        static ToolStripMenuItem Chercher(ToolStripItemCollection items, string nom)
+        {
+            foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>())
+            {
+                if (item.Name == nom) return item;
+                var trouve = Chercher(item.DropDownItems, nom);
+                if (trouve != null) return trouve;
+            }
+            return null;
+        }
+
+        public static List<Form> Fenetres() { return Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList(); }
+
+        static readonly FieldInfo texteMessage = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)
+            .GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        // Répond aux boîtes de message ouvertes pendant l'action, et rend leurs textes
+        public static List<string> Repondre(DialogResult reponse, Action action)
+        {
+            var textes = new List<string>();
+            var minuteur = new Timer { Interval = 50 };
+            minuteur.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.GetType().Name == "MessageBoxForm" && f.Visible && f.DialogResult == DialogResult.None)
+                    {
+                        textes.Add((string)texteMessage.GetValue(f));
+                        f.DialogResult = reponse;
+                    }
+            };
+            minuteur.Start();
+            try { action(); Application.DoEvents(); }
+            finally { minuteur.Dispose(); }
+            return textes;
+        }
+
+        public static void CreerCompte(fm_accueil f, string login, string mdp, string confirmation)
+        {
+            Cliquer(f, "btn_creerCompte");
+            Taper(f, "tb_inscriptionLogin", login);
+            Taper(f, "tb_inscriptionMdp", mdp);
+            Taper(f, "tb_inscriptionConfMdp", confirmation);
+            Cliquer(f, "btn_inscriptionValider");
+        }
+
+        public static void SeConnecter(fm_accueil f, string login, string mdp)
+        {
+            Taper(f, "tb_identifiantConnexion", login);
+            Taper(f, "tb_mdpConnexion", mdp);
+            Cliquer(f, "btn_validerConnexion");
+        }
+    }
+}
