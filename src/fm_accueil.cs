@@ -392,7 +392,7 @@ namespace mdpSecur
             }
         }
         //Ferme tout les processus
-        protected override void OnClosing(CancelEventArgs e)
+        protected override void OnFormClosed(FormClosedEventArgs e)
         {
             Application.Exit();
         }
@@ -475,7 +475,7 @@ namespace mdpSecur
             Version newVersion = null;
 
             //fichier qui contient les infos sur les versions de l'application
-            string xmlURL = "http://updates.example/Upload/Application/MdpSecur/update.xml";
+            string xmlURL = Properties.Settings.Default.UpdateUrl;
             XmlTextReader reader = null;
             try
             {

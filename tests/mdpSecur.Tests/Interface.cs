@@ -23,6 +23,14 @@ namespace mdpSecur.Tests
             foreach (string f in new[] { Base, Base + "-wal", Base + "-shm" }) File.Delete(f);
             SqliteConnection.CreateFile(Base);
             Sql(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "mdpSecur.sql")));
+            AdresseMiseAJour(Path.Combine(Path.GetDirectoryName(Base), "absent.xml"));
+        }
+
+        // Aucun test ne sort de cette machine : la recherche de mise à jour lit un fichier local
+        public static void AdresseMiseAJour(string adresse)
+        {
+            var reglages = typeof(fm_accueil).Assembly.GetType("mdpSecur.Properties.Settings").GetProperty("Default").GetValue(null);
+            ((System.Configuration.ApplicationSettingsBase)reglages)["UpdateUrl"] = adresse;
         }
 
         public static List<object[]> Sql(string sql)
