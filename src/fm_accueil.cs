@@ -140,6 +140,8 @@ namespace mdpSecur
                                     //Insert les données dans le dgvF
                                     dgv_principalMdp.Rows.Add(decrypt(reader.GetValue(0).ToString()), decrypt(reader.GetValue(1).ToString()), "******", reader.GetValue(3).ToString(), decrypt(reader.GetValue(2).ToString()));
                                 }
+                                //la base trie les plateformes chiffrées : on trie la liste sur la plateforme en clair
+                                dgv_principalMdp.Sort(dgv_principalMdp.Columns[0], ListSortDirection.Ascending);
                             }
                             else if(i == dgv_decryptLoginConnexion.Rows.Count-1)
                             {
@@ -312,6 +314,8 @@ namespace mdpSecur
                     //Insert les données dans le dgvF
                     dgv_principalMdp.Rows.Add(decrypt(reader.GetValue(0).ToString()), decrypt(reader.GetValue(1).ToString()), "******", reader.GetValue(3).ToString(), decrypt(reader.GetValue(2).ToString()));
                 }
+                //la base trie les plateformes chiffrées : on trie la liste sur la plateforme en clair
+                dgv_principalMdp.Sort(dgv_principalMdp.Columns[0], ListSortDirection.Ascending);
             }
         }
         //bouton inclus dans group box principal pour modifier et supprimer un Identifiant
@@ -374,6 +378,8 @@ namespace mdpSecur
                                 //Insert les données dans le dgvF
                                 dgv_principalMdp.Rows.Add(decrypt(reader.GetValue(0).ToString()), decrypt(reader.GetValue(1).ToString()), "******", reader.GetValue(3).ToString(), decrypt(reader.GetValue(2).ToString()));
                             }
+                            //la base trie les plateformes chiffrées : on trie la liste sur la plateforme en clair
+                            dgv_principalMdp.Sort(dgv_principalMdp.Columns[0], ListSortDirection.Ascending);
                         }
                     }
                 }

@@ -118,6 +118,30 @@ namespace mdpSecur.Tests
             return textes;
         }
 
+        // Un clic dans une cellule de la liste des mots de passe (colonnes Voir 5, Modif 6, Supp 7)
+        public static void CliquerCellule(Form f, int colonne, int ligne)
+        {
+            var grille = Trouver<DataGridView>(f, "dgv_principalMdp");
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(grille, new object[] { new DataGridViewCellEventArgs(colonne, ligne) });
+            Application.DoEvents();
+        }
+
+        // Les lignes de la liste : plateforme, identifiant, mot de passe affiché, mot de passe caché
+        public static List<string> Liste(Form f)
+        {
+            return Trouver<DataGridView>(f, "dgv_principalMdp").Rows.Cast<DataGridViewRow>()
+                .Select(r => r.Cells[0].Value + " " + r.Cells[1].Value + " " + r.Cells[2].Value + " " + r.Cells[4].Value).ToList();
+        }
+
+        public static void Ajouter(Form f, string plateforme, string login, string mdp)
+        {
+            Taper(f, "tb_principalAjouterPlateforme", plateforme);
+            Taper(f, "tb_principalAjouterIdentifiant", login);
+            Taper(f, "tb_principalAjouterMdp", mdp);
+            Cliquer(f, "btn_principalAjouter");
+        }
+
         public static void CreerCompte(fm_accueil f, string login, string mdp, string confirmation)
         {
             Cliquer(f, "btn_creerCompte");
