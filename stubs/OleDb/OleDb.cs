@@ -1,6 +1,6 @@
-// Stand-in for the Microsoft Access engine (ACE OLEDB), which these machines lack: the few
-// System.Data.OleDb members that mdpSecur calls, doing the database's work through SQLite
-// (Mono.Data.Sqlite). The file named by the connection string's Data Source must exist.
+// Stand-in du moteur Microsoft Access (ACE OLEDB), absent de ces machines : les seuls membres de
+// System.Data.OleDb que mdpSecur appelle, qui font le travail de la base avec SQLite (Mono.Data.Sqlite).
+// Le fichier nommé par Data Source doit exister, comme avec Access.
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
