@@ -110,6 +110,7 @@ namespace mdpSecur
                         //affichage des items dans un dgv caché de decryptage des infos connécter
                         dgv_decryptLoginConnexion.Rows.Add(decrypt(reader.GetValue(0).ToString()), decrypt(reader.GetValue(1).ToString()), reader.GetValue(2).ToString());
                     }
+                    reader.Close();
                     //Verification de la validité des identifiants
                     if (dgv_decryptLoginConnexion.Rows.Count > 0)
                     {
@@ -140,6 +141,7 @@ namespace mdpSecur
                                     //Insert les données dans le dgvF
                                     dgv_principalMdp.Rows.Add(decrypt(reader.GetValue(0).ToString()), decrypt(reader.GetValue(1).ToString()), "******", reader.GetValue(3).ToString(), decrypt(reader.GetValue(2).ToString()));
                                 }
+                                reader.Close();
                                 //la base trie les plateformes chiffrées : on trie la liste sur la plateforme en clair
                                 dgv_principalMdp.Sort(dgv_principalMdp.Columns[0], ListSortDirection.Ascending);
                             }
@@ -160,6 +162,7 @@ namespace mdpSecur
             }
             catch
             {
+                Connexion.Close();
                 //ouverture du form d'erreur
                 fm_erreur fm_erreur = new fm_erreur();
                 fm_erreur.Show();
@@ -213,6 +216,7 @@ namespace mdpSecur
                         //Récupère les différents identifiants et les met dans un dgv caché.
                         dgv_inscriptionLoginExist.Rows.Add(decrypt(reader.GetValue(0).ToString()));
                     }
+                    reader.Close();
                     bool verif = false;
                     for (int i = 0; i <= dgv_inscriptionLoginExist.Rows.Count - 1; i++) //boucle pour le nombre d'item enregistré
                     {
@@ -247,9 +251,11 @@ namespace mdpSecur
                         tb_inscriptionMdp.Clear();
                     }
                 }
+                Connexion.Close();
             }
             catch
             {
+                Connexion.Close();
                 //ouverture du form d'erreur
                 fm_erreur fm_erreur = new fm_erreur();
                 fm_erreur.Show();
@@ -314,9 +320,11 @@ namespace mdpSecur
                     //Insert les données dans le dgvF
                     dgv_principalMdp.Rows.Add(decrypt(reader.GetValue(0).ToString()), decrypt(reader.GetValue(1).ToString()), "******", reader.GetValue(3).ToString(), decrypt(reader.GetValue(2).ToString()));
                 }
+                reader.Close();
                 //la base trie les plateformes chiffrées : on trie la liste sur la plateforme en clair
                 dgv_principalMdp.Sort(dgv_principalMdp.Columns[0], ListSortDirection.Ascending);
             }
+            Connexion.Close();
         }
         //bouton inclus dans group box principal pour modifier et supprimer un Identifiant
         private void dgv_principalMdp_CellContentClick_1(object sender, DataGridViewCellEventArgs e)
@@ -378,6 +386,7 @@ namespace mdpSecur
                                 //Insert les données dans le dgvF
                                 dgv_principalMdp.Rows.Add(decrypt(reader.GetValue(0).ToString()), decrypt(reader.GetValue(1).ToString()), "******", reader.GetValue(3).ToString(), decrypt(reader.GetValue(2).ToString()));
                             }
+                            reader.Close();
                             //la base trie les plateformes chiffrées : on trie la liste sur la plateforme en clair
                             dgv_principalMdp.Sort(dgv_principalMdp.Columns[0], ListSortDirection.Ascending);
                         }
@@ -396,6 +405,7 @@ namespace mdpSecur
                     }
                 }
             }
+            Connexion.Close();
         }
         //Ferme tout les processus
         protected override void OnFormClosed(FormClosedEventArgs e)
@@ -420,6 +430,7 @@ namespace mdpSecur
                 //Insert les données dans le dgvF
                 dgv_principalRecherche.Rows.Add(decrypt(reader.GetValue(0).ToString()).ToLower(), reader.GetValue(1).ToString());
             }
+            reader.Close();
             foreach (DataGridViewRow row in dgv_principalRecherche.Rows)
             {
                 if (row.Cells[0].Value.ToString().Contains(tb_principalRecherche.Text.ToLower()))
@@ -432,8 +443,10 @@ namespace mdpSecur
                         //Insert les données dans le dgvF
                         dgv_principalMdp.Rows.Add(decrypt(reader2.GetValue(0).ToString()), decrypt(reader2.GetValue(1).ToString()), "******", reader2.GetValue(3).ToString(), decrypt(reader2.GetValue(2).ToString()));
                     }
+                    reader2.Close();
                 }
             }
+            Connexion.Close();
         }
         #endregion
 

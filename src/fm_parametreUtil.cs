@@ -97,6 +97,8 @@ namespace mdpSecur
             dataReader.Read();
             tb_mdpLogin.Text = decrypt(dataReader.GetValue(1).ToString());
             tb_parametreUtilIdentifiant.Text = decrypt(dataReader.GetValue(0).ToString());
+            dataReader.Close();
+            Connexion.Close();
 
         }
         #region change identifiant
@@ -134,6 +136,7 @@ namespace mdpSecur
                     lb_identifiantModifier.Visible = true;
                 }
             }
+            Connexion.Close();
 		}
         #endregion
         #region changement mot de passe
@@ -188,6 +191,7 @@ namespace mdpSecur
                     lb_mdpModifier.Visible = true;
                 }
             }
+            Connexion.Close();
         }
         #endregion
         private void btn_parametreUtilRetour_Click(object sender, EventArgs e)
@@ -218,6 +222,7 @@ namespace mdpSecur
                 //fermeture de l'application
                 System.Windows.Forms.Application.Exit();
             }
+            Connexion.Close();
             
         }
 

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Text;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
 using Xunit;
@@ -48,6 +50,20 @@ namespace mdpSecur.Tests
                     }
             }
             return lignes;
+        }
+
+        [DllImport("libc")]
+        static extern int readlink(string chemin, byte[] cible, int taille);
+
+        // Les fichiers de la base (et son journal) que le programme tient encore ouverts
+        public static int FichiersOuverts()
+        {
+            var cible = new byte[4096];
+            return Directory.GetFileSystemEntries("/proc/self/fd").Count(fd =>
+            {
+                int n = readlink(fd, cible, cible.Length);
+                return n > 0 && new[] { Base, Base + "-wal", Base + "-shm" }.Contains(Encoding.UTF8.GetString(cible, 0, n));
+            });
         }
 
         public static fm_accueil Demarrer()

@@ -28,6 +28,7 @@ namespace mdpSecur.Tests
             Ajouter(f, "Deezer", "di", "pw4");
             Assert.Equal(new[] { "amazon bo ****** pw2", "Deezer di ****** pw4", "Gmail al ****** pw1", "Zoom cy ****** pw3" }, Liste(f));
             Assert.Equal("", Lire(f, "tb_principalAjouterPlateforme"));
+            Assert.Equal(0, FichiersOuverts());
             Assert.DoesNotContain(Sql("Select plateforme, login, mdp From Identifiant"), l => l.Contains("Gmail") || l.Contains("pw1"));
 
             Deconnecter();
@@ -56,6 +57,7 @@ namespace mdpSecur.Tests
             Assert.Equal("Gmail al pw1 pw1", Liste(f).Single());
             CliquerCellule(f, 5, 0);
             Assert.Equal("Gmail al ****** pw1", Liste(f).Single());
+            Assert.Equal(0, FichiersOuverts());
         }
 
         [Fact]
@@ -95,6 +97,7 @@ namespace mdpSecur.Tests
             Ajouter(f, "Amazone", "bo", "pw3");
             Taper(f, "tb_principalRecherche", "MAZ");
             Assert.Equal("Amazone bo ****** pw3", Liste(f).Single());
+            Assert.Equal(0, FichiersOuverts());
         }
 
         [Fact]
