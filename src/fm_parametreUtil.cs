@@ -48,7 +48,6 @@ namespace mdpSecur
 
         private string decrypt(string toDecrypt)
         {
-            string decrypter;
             System.Security.Cryptography.RSACryptoServiceProvider rsa = new System.Security.Cryptography.RSACryptoServiceProvider();
             rsa.FromXmlString(RSAKey);
             string[] decrypterparty = toDecrypt.Split('-');
@@ -57,7 +56,7 @@ namespace mdpSecur
             {
                 decrypterbyte[i] = Convert.ToByte(decrypterparty[i], 16);
             }
-            return decrypter = System.Text.Encoding.Unicode.GetString(rsa.Decrypt(decrypterbyte, false)); ;
+            return System.Text.Encoding.Unicode.GetString(rsa.Decrypt(decrypterbyte, false));
         }
 
         /// <summary> 
