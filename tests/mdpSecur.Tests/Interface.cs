@@ -41,7 +41,8 @@ namespace mdpSecur.Tests
             using (var c = new SqliteConnection("Data Source=" + Base + ";Journal Mode=WAL"))
             {
                 c.Open();
-                using (var lecteur = new SqliteCommand(sql, c).ExecuteReader())
+                using (var commande = new SqliteCommand(sql, c))
+                using (var lecteur = commande.ExecuteReader())
                     while (lecteur.Read())
                     {
                         var ligne = new object[lecteur.FieldCount];
